@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class CharacterSystem : MonoBehaviour {
+    public CharacterInventory inventory = new CharacterInventory();
+}

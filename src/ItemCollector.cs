@@ -1,0 +1,6 @@
+public class ItemCollector {
+    public ItemData Item;
+    public int Num;
+    public int NumTag;
+    public bool Active;
+}

@@ -1,0 +1,3 @@
+public static class UnitZ {
+    public static ItemManager itemManager = new ItemManager();
+}
