@@ -26,12 +26,12 @@ public class CharacterItemDroper : MonoBehaviour {
                 // Networked spawn so every peer gets the backpack; group 2 is the network group it
                 // is assigned to.
                 GameObject obj = (GameObject)Network.Instantiate(
-                    Backpack.gameObject, transform.position, Quaternion.identity, 2);
+                    Backpack, transform.position, Quaternion.identity, 2);
                 ibp = obj.GetComponent<ItemBackpack>();
             } else {
                 // Offline, a plain local copy at the character's position.
                 GameObject obj = (GameObject)GameObject.Instantiate(
-                    Backpack.gameObject, transform.position, Quaternion.identity);
+                    Backpack, transform.position, Quaternion.identity);
                 ibp = obj.GetComponent<ItemBackpack>();
             }
             //在背包物体上输出物品数据;

@@ -29,7 +29,6 @@ namespace UnityEngine {
         static List<GameObject> all = new List<GameObject>();
         public List<MonoBehaviour> components = new List<MonoBehaviour>();
         public Transform transform = new Transform();
-        public GameObject gameObject { get { return this; } }
 
         public GameObject() { all.Add(this); }
 
