@@ -37,17 +37,17 @@ public class CharacterItemDroper : MonoBehaviour {
             //在背包物体上输出物品数据;
             if (ibp) {
                 //输出背包物品;
-                foreach (ItemCollector itemd in character.inventory.Items) {
+                foreach (ItemCollector collector in character.inventory.Items) {
                     if (character != null && UnitZ.itemManager != null) {
                         // A cloned ItemData goes into the backpack; items that fail to clone are
                         // skipped.
-                        ItemData item = UnitZ.itemManager.CloneItemData(itemd.Item);
+                        ItemData item = UnitZ.itemManager.CloneItemData(collector.Item);
                         if (item != null) {
                             ItemCollector ic = new ItemCollector();
                             ic.Item = item;
-                            ic.Num = itemd.Num;
+                            ic.Num = collector.Num;
                             // NumTag is copied alongside Num so each item keeps its count and tag.
-                            ic.NumTag = itemd.NumTag;
+                            ic.NumTag = collector.NumTag;
                             // Marked active so the dropped item counts as present in the backpack.
                             ic.Active = true;
                             ibp.AddItem(ic);
